@@ -1,0 +1,8 @@
+using static GoogleMobileAdsScript;
+
+ShowInterstitial();
+CreateBanner();
+ShowBanner();
+HideBanner();
+RequestInterstitial();
+ShowInterstitial();
