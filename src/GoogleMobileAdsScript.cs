@@ -88,6 +88,10 @@ public class GoogleMobileAdsScript : MonoBehaviour
 #else
 		string adUnitId = "unexpected_platform";
 #endif
+		if(interstitial != null)
+		{
+			interstitial.Destroy();
+		}
 		interstitial = new InterstitialAd(adUnitId);
 		interstitial.LoadAd(createAdRequest());
 	}

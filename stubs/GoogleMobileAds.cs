@@ -39,5 +39,6 @@ namespace GoogleMobileAds.Api
 		public void LoadAd(AdRequest request) { loaded = request != null; }
 		public bool IsLoaded() { return loaded; }
 		public void Show() { Console.WriteLine("Interstitial shown"); }
+		public void Destroy() { Console.WriteLine("Interstitial destroyed"); }
 	}
 }

@@ -31,5 +31,7 @@ public class AdsTests
 		RequestInterstitial();
 		Assert.True(ShowInterstitial());
 		Assert.EndsWith("Interstitial shown\n", output.ToString());
+		RequestInterstitial();
+		Assert.EndsWith("Interstitial destroyed\n", output.ToString());
 	}
 }
